@@ -25,9 +25,8 @@ public class RotateGrenade : MonoBehaviour
         ContactPoint contactPoint = collision.contacts[0];
         // Turns the prefab's up axis onto the surface normal, so the explosion faces out from
         // whatever was hit.
-        Quaternion quaternion = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
-        Vector3 position = contactPoint.point;
-        Instantiate(explosionPrefab, position, quaternion);
+        Quaternion rotation = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
+        Instantiate(explosionPrefab, contactPoint.point, rotation);
         Destroy(gameObject);
     }
 }
