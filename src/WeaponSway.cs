@@ -33,9 +33,9 @@ public class WeaponSway : MonoBehaviour
         if (y > maxAmount) y = maxAmount;
         if (y < -maxAmount) y = -maxAmount;
 
-        Vector3 vector = new Vector3(def.x + x, def.y + y, def.z);
+        Vector3 target = new Vector3(def.x + x, def.y + y, def.z);
         // Moving a fraction of the remaining distance each frame eases toward the target and
         // settles back at def when the mouse stops.
-        transform.localPosition = Vector3.Lerp(transform.localPosition, vector, Time.deltaTime * smooth);
+        transform.localPosition = Vector3.Lerp(transform.localPosition, target, Time.deltaTime * smooth);
     }
 }
